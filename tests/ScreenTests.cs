@@ -67,14 +67,14 @@ public class ScreenTests
         Assert.Equal(exits.Count(m => m.GetParameters().Any(p => p.ParameterType == typeof(Dictionary<string, object>).MakeByRefType())),
             exits.Count(m => m.GetParameters().Any(p => p.ParameterType == typeof(Hashtable).MakeByRefType())));
         foreach (var exit in exits)
-            CallKeepingWhatIsPassed(exit, screen);
+            CallKeepingWhatIsPassed(exit);
     }
 
     [Fact]
     public void CallOutsAnswerTrueAndKeepWhatIsPassed()
     {
         foreach (var callOut in typeof(IIlboCallOut).GetMethods())
-            CallKeepingWhatIsPassed(callOut, screen);
+            CallKeepingWhatIsPassed(callOut);
     }
 
     [Fact]
@@ -94,7 +94,7 @@ public class ScreenTests
         var messages = ((Message)manager.GetMessageObject()).Entries;
         HttpContext.Current = null;
         screen.FillMessageObject("method", "ILBO0001", "no context");
-        HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+        HttpContext.Current = NewContext();
         screen.FillMessageObject("method", "ILBO0001", "no session");
         var session = StartSession();
         session["Manager"] = manager;
@@ -104,21 +104,26 @@ public class ScreenTests
         Assert.Empty(messages);
     }
 
+    private static HttpContext NewContext()
+    {
+        return new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+    }
+
     private static HttpSessionState StartSession()
     {
-        var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+        var context = NewContext();
         var session = new HttpSessionStateContainer("test", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
         SessionStateUtility.AddHttpSessionStateToContext(context, session);
         HttpContext.Current = context;
         return context.Session;
     }
 
-    private void CallKeepingWhatIsPassed(MethodInfo method, object target)
+    private void CallKeepingWhatIsPassed(MethodInfo method)
     {
         var parameters = method.GetParameters();
         var args = parameters.Select(p => ArgumentFor(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)).ToArray();
         var passed = (object[])args.Clone();
-        var result = method.Invoke(target, args);
+        var result = method.Invoke(screen, args);
         object expected = method.ReturnType == typeof(bool) ? true : method.ReturnType == typeof(string) ? "" : method.ReturnType == typeof(long) ? (object)1L : null;
         Assert.True(Equals(expected, result), method + " answered " + result);
         for (int i = 0; i < args.Length; i++)
