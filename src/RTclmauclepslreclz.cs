@@ -940,18 +940,18 @@ namespace rtclmautaucl_
         }
 
         /// <summary>
-        /// Here the parameter named ex is the host's exception. The catch variable is named ex3 so
-        /// that it does not hide that parameter.
+        /// Here the parameter named ex is the host's exception. The catch variable is named
+        /// handlerEx so that it does not hide that parameter.
         /// </summary>
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -960,10 +960,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1191,9 +1191,9 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex3.Message);
+                FillMessageObject("rtclmauclepslreclz : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", handlerEx.Message);
 
                 return false;
 
@@ -1207,9 +1207,9 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex3.Message);
+                FillMessageObject("rtclmauclepslreclz : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", handlerEx.Message);
 
                 return false;
 
@@ -1301,10 +1301,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1313,10 +1313,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1381,10 +1381,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PreProcess1()", "ILBO0011", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : PreProcess1()", "ILBO0011", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1394,10 +1394,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PreProcess1()", "ILBO0011", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : PreProcess1()", "ILBO0011", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1491,10 +1491,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PreProcess2()", "ILBO0012", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : PreProcess2()", "ILBO0012", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1504,10 +1504,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PreProcess2()", "ILBO0012", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : PreProcess2()", "ILBO0012", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1599,10 +1599,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PreProcess3()", "ILBO0013", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : PreProcess3()", "ILBO0013", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1612,10 +1612,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : PreProcess3()", "ILBO0013", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : PreProcess3()", "ILBO0013", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1679,10 +1679,10 @@ namespace rtclmautaucl_
             {
                 return null;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1692,10 +1692,10 @@ namespace rtclmautaucl_
             {
                 return null;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1758,10 +1758,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1770,10 +1770,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1833,10 +1833,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1845,10 +1845,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1884,10 +1884,10 @@ namespace rtclmautaucl_
             try
             {
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1926,10 +1926,10 @@ namespace rtclmautaucl_
             {
                 return "";
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
@@ -1972,10 +1972,10 @@ namespace rtclmautaucl_
             {
                 return true;
             }
-            catch (Exception ex3)
+            catch (Exception handlerEx)
             {
-                FillMessageObject("rtclmauclepslreclz : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex3.Message);
-                throw new Exception(ex3.Message, ex3);
+                FillMessageObject("rtclmauclepslreclz : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", handlerEx.Message);
+                throw new Exception(handlerEx.Message, handlerEx);
             }
         }
 
